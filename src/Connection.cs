@@ -1,0 +1,4 @@
+/// <summary>The connection a call finished on.</summary>
+public class Connection
+{
+}

@@ -1,0 +1,4 @@
+/// <summary>The result of a finished call.</summary>
+public class FieldRoot7
+{
+}
