@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Xml.Linq;
+using Xunit;
+
+/// <summary>
+/// One test for each job of the library.
+/// </summary>
+public class JobTests
+{
+	private event EventHandler<CallArgs> Finished;
+
+	[Fact]
+	public void AccountDetailsTravelInTheWireFormat()
+	{
+		var serializer = new DataContractSerializer(typeof(AccountDetails));
+		var stream = new MemoryStream();
+		serializer.WriteObject(stream, new AccountDetails { Id = "a1", Token = "t1" });
+		stream.Position = 0;
+		XNamespace ns = "exampleNs";
+		var root = XElement.Load(stream);
+		Assert.Equal(ns + "FieldRootAc", root.Name);
+		Assert.Equal("a1", (string)root.Element(ns + "Field2"));
+		Assert.Equal("t1", (string)root.Element(ns + "Field3"));
+		stream.Position = 0;
+		var read = (AccountDetails)serializer.ReadObject(stream);
+		Assert.Equal("a1", read.Id);
+		Assert.Equal("t1", read.Token);
+	}
+
+	[Fact]
+	public void HandlerReceivesTheFinishedCall()
+	{
+		var connection = new Connection();
+		var settings = new FieldRoot18();
+		var result = new FieldRoot7();
+		CallArgs received = null;
+		this.Finished += (sender, e) => received = e;
+		this.Finished(this, new CallArgs(connection, settings, result));
+		Assert.Same(connection, received.Connection);
+		Assert.Same(settings, received.Settings);
+		Assert.Same(result, received.Result);
+	}
+}
