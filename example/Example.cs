@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Text;
 
 /// <summary>
-/// A caller's part: account details through the wire format and back, then a finished call.
+/// A caller of the library.
 /// </summary>
 public static class Example
 {

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization;
-using System.Xml.Linq;
+using System.Text;
 using Xunit;
 
 /// <summary>
@@ -17,12 +17,9 @@ public class JobTests
 		var serializer = new DataContractSerializer(typeof(AccountDetails));
 		var stream = new MemoryStream();
 		serializer.WriteObject(stream, new AccountDetails { Id = "a1", Token = "t1" });
-		stream.Position = 0;
-		XNamespace ns = "exampleNs";
-		var root = XElement.Load(stream);
-		Assert.Equal(ns + "FieldRootAc", root.Name);
-		Assert.Equal("a1", (string)root.Element(ns + "Field2"));
-		Assert.Equal("t1", (string)root.Element(ns + "Field3"));
+		var xml = Encoding.UTF8.GetString(stream.ToArray());
+		Assert.StartsWith("<FieldRootAc xmlns=\"exampleNs\"", xml);
+		Assert.Contains("<Field2>a1</Field2><Field3>t1</Field3>", xml);
 		stream.Position = 0;
 		var read = (AccountDetails)serializer.ReadObject(stream);
 		Assert.Equal("a1", read.Id);
