@@ -23,6 +23,6 @@ public static class Example
 			Console.WriteLine($"Read back: Id={read.Id} Token={read.Token ?? "(null)"}");
 		}
 		Finished += (sender, e) => Console.WriteLine($"Call finished: {e.Connection}, {e.Settings}, {e.Result}");
-		Finished(null, new CallArgs(new Connection(), new FieldRoot18(), new FieldRoot7()));
+		Finished(null, new CallArgs(new Connection(), new CallSettings(), new CallResult()));
 	}
 }

@@ -13,18 +13,18 @@ public class CallArgs : EventArgs
 	private readonly Connection connection;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private readonly FieldRoot18 settings;
+	private readonly CallSettings settings;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private readonly FieldRoot7 result;
+	private readonly CallResult result;
 
 	public Connection Connection => this.connection;
 
-	public FieldRoot18 Settings => this.settings;
+	public CallSettings Settings => this.settings;
 
-	public FieldRoot7 Result => this.result;
+	public CallResult Result => this.result;
 
-	public CallArgs(Connection connection, FieldRoot18 settings, FieldRoot7 result)
+	public CallArgs(Connection connection, CallSettings settings, CallResult result)
 	{
 		this.connection = connection;
 		this.settings = settings;

@@ -30,8 +30,8 @@ public class JobTests
 	public void HandlerReceivesTheFinishedCall()
 	{
 		var connection = new Connection();
-		var settings = new FieldRoot18();
-		var result = new FieldRoot7();
+		var settings = new CallSettings();
+		var result = new CallResult();
 		CallArgs received = null;
 		this.Finished += (sender, e) => received = e;
 		this.Finished(this, new CallArgs(connection, settings, result));

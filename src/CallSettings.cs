@@ -1,4 +1,4 @@
 /// <summary>The settings a call was made with.</summary>
-public class FieldRoot18
+public class CallSettings
 {
 }

@@ -1,4 +1,4 @@
 /// <summary>The result of a finished call.</summary>
-public class FieldRoot7
+public class CallResult
 {
 }
